@@ -1,0 +1,7 @@
+using System;
+namespace UnityScript.Lang
+{
+    [Serializable]
+    public class UnityBuiltins {
+    }
+}
