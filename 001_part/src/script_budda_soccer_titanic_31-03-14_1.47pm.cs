@@ -18,6 +18,9 @@ public class AICar_1 : UnityEngine.MonoBehaviour {
     }
     
     public void Update() {
+        distFromPlayerCar = (transform.position - PlayerCar.transform.position).magnitude;
+        velocityAICar = distFromPlayerCar < 3 ? 5 : 10;
+        rigidbody.AddForce((Ball.transform.position - transform.position).normalized * velocityAICar);
     }
     
     public void Main() {
@@ -40,6 +43,9 @@ public class AICar_2 : UnityEngine.MonoBehaviour {
     }
     
     public void Update() {
+        distFromPlayerCar = (transform.position - PlayerCar.transform.position).magnitude;
+        velocityAICar = distFromPlayerCar < 3 ? 5 : 10;
+        rigidbody.AddForce((Ball.transform.position - transform.position).normalized * velocityAICar);
     }
     
     public void Main() {
@@ -62,6 +68,9 @@ public class AICar_3 : UnityEngine.MonoBehaviour {
     }
     
     public void Update() {
+        distFromPlayerCar = (transform.position - PlayerCar.transform.position).magnitude;
+        velocityAICar = distFromPlayerCar < 3 ? 5 : 10;
+        rigidbody.AddForce((Ball.transform.position - transform.position).normalized * velocityAICar);
     }
     
     public void Main() {
@@ -83,12 +92,24 @@ public class BallControl : UnityEngine.MonoBehaviour {
     }
     
     public void Start() {
+        BallControl.Goal = false;
+        BallControl.oneKickFlag = true;
     }
     
     public void Update() {
+        if (rigidbody.velocity.magnitude < 0.5F) {
+            BallControl.oneKickFlag = true;
+        }
     }
     
     public void OnCollisionEnter(UnityEngine.Collision collision) {
+        if (collision.gameObject.name.StartsWith("PlayerCar")) {
+            BallControl.Goal = false;
+            if (BallControl.oneKickFlag) {
+                BallControl.kickBall++;
+                BallControl.oneKickFlag = false;
+            }
+        }
     }
     
     public void Main() {
@@ -101,6 +122,7 @@ public class NoRenderer : UnityEngine.MonoBehaviour {
     }
     
     public void Start() {
+        renderer.enabled = false;
     }
     
     public void Main() {
@@ -186,15 +208,59 @@ public class PlayerCar_Script : UnityEngine.MonoBehaviour {
     }
     
     public void Start() {
+        springJoint.spring = spring;
+        springJoint.damper = damper;
+        springJoint.maxDistance = distance;
     }
     
     public void Update() {
+        if (iPhoneInput.touchCount > 0) {
+            touch = iPhoneInput.GetTouch(0);
+            PlayerCar_Script.ray = mainCamera.ScreenPointToRay(touch.position);
+            if (touch.phase == iPhoneTouchPhase.Began) {
+                foulFlag = false;
+                PlayerCar_Script.oneCollisionFlag = true;
+                if (Physics.Raycast(PlayerCar_Script.ray, out RaycastHit hit, 100, layerMaskPlayerCar) && hit.transform == transform) {
+                    PlayerCar_Script.selected = true;
+                    targetCar = transform;
+                    springJoint.transform.position = hit.point;
+                    springJoint.connectedBody = rigidbody;
+                }
+            }
+            if (targetCar == transform) {
+                targetMouse.position = PlayerCar_Script.ray.GetPoint(PlayerCar_Script.ray.origin.y - transform.position.y);
+                if (touch.phase == iPhoneTouchPhase.Ended) {
+                    PlayerCar_Script.selected = false;
+                    targetCar = null;
+                    springJoint.connectedBody = null;
+                    forceVelocity = (targetMouse.position - transform.position).magnitude / Time.deltaTime;
+                    rigidbody.AddForce((targetMouse.position - transform.position).normalized * forceVelocity);
+                }
+            }
+        }
     }
     
     public void OnCollisionEnter(UnityEngine.Collision collision) {
+        if (collision.gameObject.name.StartsWith("AI_Car") && PlayerCar_Script.oneCollisionFlag) {
+            PlayerCar_Script.oneCollisionFlag = false;
+            PlayerCar_Script.foul++;
+            foulFlag = true;
+            ball.transform.position = startPositionBall.position;
+            PlayerCar_A.transform.position = startPositionPlayerCarA.position;
+            PlayerCar_B.transform.position = startPositionPlayerCarB.position;
+            PlayerCar_C.transform.position = startPositionPlayerCarC.position;
+            AI_Car_1.transform.position = startPositionAICar_1.position;
+            AI_Car_2.transform.position = startPositionAICar_2.position;
+            AI_Car_3.transform.position = startPositionAICar_3.position;
+        }
     }
     
     public void OnGUI() {
+        if (foulFlag) {
+            GUI.skin = textSkin;
+            GUI.DrawTexture(new Rect(200, 100, 80, 80), imgFischietto);
+            GUI.Label(new Rect(200, 180, 80, 30), "Fallo!");
+        }
     }
     
     public void Main() {
@@ -209,6 +275,17 @@ public class buttonContinua : UnityEngine.MonoBehaviour {
     private bool isLoading;
     
     public void OnGUI() {
+        GUI.skin = continuaSkin;
+        if (levelGame.timer == 0 && GUI.Button(new Rect(190, 260, 100, 40), "Continua") && !isLoading) {
+            isLoading = true;
+            riepilogo.goalFatti = goal.Goal;
+            riepilogo.goalSubiti = autogoal.AutoGoal;
+            riepilogo.passaggi = BallControl.kickBall;
+            riepilogo.falli = PlayerCar_Script.foul;
+            riepilogo.punteggio = (riepilogo.goalFatti - riepilogo.goalSubiti) * 100 + riepilogo.passaggi * 10 - riepilogo.falli * 50;
+            displayBar.finalScore = riepilogo.punteggio;
+            Application.LoadLevel("Riepilogo");
+        }
     }
     
     public void Main() {
@@ -234,6 +311,8 @@ public class riepilogo : UnityEngine.MonoBehaviour {
     }
     
     public void OnGUI() {
+        GUI.skin = riepilogoSkin;
+        GUI.Label(new Rect(40, 40, 400, 200), "Goal fatti: " + riepilogo.goalFatti + "\nGoal subiti: " + riepilogo.goalSubiti + "\nPassaggi: " + riepilogo.passaggi + "\nFalli: " + riepilogo.falli + "\nPunteggio: " + riepilogo.punteggio);
     }
     
     public void Main() {
@@ -257,6 +336,16 @@ public class SelectionTeam : UnityEngine.MonoBehaviour {
     }
     
     public void OnGUI() {
+        GUI.skin = selectionSkin;
+        if (GUI.Button(new Rect(40, 130, 60, 60), "<")) {
+            SelectionTeam.indexTexture = (SelectionTeam.indexTexture + CarTextures.Length - 1) % CarTextures.Length;
+        }
+        if (GUI.Button(new Rect(380, 130, 60, 60), ">")) {
+            SelectionTeam.indexTexture = (SelectionTeam.indexTexture + 1) % CarTextures.Length;
+        }
+        SelectionTeam.nameTeam = "Team " + (SelectionTeam.indexTexture + 1);
+        GUI.Label(new Rect(190, 40, 100, 30), SelectionTeam.nameTeam);
+        GUI.DrawTexture(new Rect(140, 80, 200, 160), CarTextures[SelectionTeam.indexTexture]);
     }
     
     public void Main() {
@@ -271,6 +360,11 @@ public class buttonIndietro : UnityEngine.MonoBehaviour {
     private bool isLoading;
     
     public void OnGUI() {
+        GUI.skin = indietroSkin;
+        if (GUI.Button(new Rect(20, 260, 100, 40), "Indietro") && !isLoading) {
+            isLoading = true;
+            Application.LoadLevel("Menu");
+        }
     }
     
     public void Main() {
@@ -285,6 +379,11 @@ public class buttonInizia : UnityEngine.MonoBehaviour {
     private bool isLoading;
     
     public void OnGUI() {
+        GUI.skin = iniziaSkin;
+        if (GUI.Button(new Rect(360, 260, 100, 40), "Inizia") && !isLoading) {
+            isLoading = true;
+            Application.LoadLevel("Game");
+        }
     }
     
     public void Main() {
@@ -340,18 +439,42 @@ public class autogoal : UnityEngine.MonoBehaviour {
     }
     
     public void Start() {
+        sharedMaterial.mainTexture = imgDisplayAutoGoal[(int)autogoal.AutoGoal];
     }
     
     public void OnCollisionEnter(UnityEngine.Collision collision) {
+        if (collision.gameObject == ball) {
+            autogoal.AutoGoal++;
+            autogoalFlag = true;
+            BallControl.Goal = true;
+            sharedMaterial.mainTexture = imgDisplayAutoGoal[(int)autogoal.AutoGoal];
+            audioSource[0].Play();
+            OriginPositionBall();
+            OriginPositionPlayerCars();
+        }
     }
     
     public void OriginPositionBall() {
+        ball.transform.position = startPositionBall.position;
+        ball.rigidbody.velocity = Vector3.zero;
     }
     
     public void OriginPositionPlayerCars() {
+        PlayerCar_A.transform.position = startPositionPlayerCarA.position;
+        PlayerCar_B.transform.position = startPositionPlayerCarB.position;
+        PlayerCar_C.transform.position = startPositionPlayerCarC.position;
+        AI_Car_1.transform.position = startPositionAICar_1.position;
+        AI_Car_2.transform.position = startPositionAICar_2.position;
+        AI_Car_3.transform.position = startPositionAICar_3.position;
     }
     
     public void OnGUI() {
+        autogoalFlag &= BallControl.Goal;
+        if (autogoalFlag) {
+            GUI.skin = textSkin;
+            GUI.DrawTexture(new Rect(200, 100, 80, 80), imgFischietto);
+            GUI.Label(new Rect(200, 180, 80, 30), "Autogoal!");
+        }
     }
     
     public void Main() {
@@ -365,9 +488,11 @@ public class changePlayerTextures : UnityEngine.MonoBehaviour {
     public UnityEngine.Material mat;
     
     public void Start() {
+        changeTextures();
     }
     
     public void changeTextures() {
+        mat.mainTexture = newTexture[SelectionTeam.indexTexture];
     }
     
     public void Main() {
@@ -383,6 +508,7 @@ public class displayBar : UnityEngine.MonoBehaviour {
     }
     
     public void Update() {
+        transform.localScale = new Vector3(displayBar.finalScore / 100, 1, 1);
     }
     
     public void Main() {
@@ -392,9 +518,11 @@ public class displayBar : UnityEngine.MonoBehaviour {
 public class displayTargetMouse : UnityEngine.MonoBehaviour {
     
     public void Start() {
+        renderer.enabled = false;
     }
     
     public void Update() {
+        renderer.enabled = PlayerCar_Script.selected;
     }
     
     public void Main() {
@@ -409,12 +537,24 @@ public class buttonGiocaAncora : UnityEngine.MonoBehaviour {
     private bool isLoading;
     
     public void Start() {
+        ResetVariables();
     }
     
     public void OnGUI() {
+        GUI.skin = giocaAncoraSkin;
+        if (GUI.Button(new Rect(60, 260, 140, 40), "Gioca ancora") && !isLoading) {
+            isLoading = true;
+            Application.LoadLevel("Game");
+        }
     }
     
     public void ResetVariables() {
+        goal.Goal = 0;
+        autogoal.AutoGoal = 0;
+        BallControl.kickBall = 0;
+        PlayerCar_Script.foul = 0;
+        levelGame.timer = 200;
+        levelGame.valueTempo = 0;
     }
     
     public void Main() {
@@ -427,6 +567,11 @@ public class buttonSalva : UnityEngine.MonoBehaviour {
     public UnityEngine.GUISkin salvaSkin;
     
     public void OnGUI() {
+        GUI.skin = salvaSkin;
+        if (GUI.Button(new Rect(280, 260, 140, 40), "Salva")) {
+            PlayerPrefs.SetFloat(SelectionTeam.nameTeam, riepilogo.punteggio);
+            Application.LoadLevel("Classifica");
+        }
     }
     
     public void Main() {
@@ -482,18 +627,42 @@ public class goal : UnityEngine.MonoBehaviour {
     }
     
     public void Start() {
+        sharedMaterial.mainTexture = imgDisplayGoal[(int)goal.Goal];
     }
     
     public void OnCollisionEnter(UnityEngine.Collision collision) {
+        if (collision.gameObject == ball) {
+            goal.Goal++;
+            goalFlag = true;
+            BallControl.Goal = true;
+            sharedMaterial.mainTexture = imgDisplayGoal[(int)goal.Goal];
+            audioSource[0].Play();
+            OriginPositionBall();
+            OriginPositionPlayerCars();
+        }
     }
     
     public void OriginPositionBall() {
+        ball.transform.position = startPositionBall.position;
+        ball.rigidbody.velocity = Vector3.zero;
     }
     
     public void OriginPositionPlayerCars() {
+        PlayerCar_A.transform.position = startPositionPlayerCarA.position;
+        PlayerCar_B.transform.position = startPositionPlayerCarB.position;
+        PlayerCar_C.transform.position = startPositionPlayerCarC.position;
+        AI_Car_1.transform.position = startPositionAICar_1.position;
+        AI_Car_2.transform.position = startPositionAICar_2.position;
+        AI_Car_3.transform.position = startPositionAICar_3.position;
     }
     
     public void OnGUI() {
+        goalFlag &= BallControl.Goal;
+        if (goalFlag) {
+            GUI.skin = textSkin;
+            GUI.DrawTexture(new Rect(200, 100, 80, 80), imgFischietto);
+            GUI.Label(new Rect(200, 180, 80, 30), "Goal!");
+        }
     }
     
     public void Main() {
@@ -524,12 +693,35 @@ public class levelGame : UnityEngine.MonoBehaviour {
     }
     
     public void Start() {
+        nomeAvversario = "Team " + (numRandomTexture.random + 1);
+        levelGame.valueTempo = 1;
+        flagPrimoTempo = true;
+        audioFischio.Play();
     }
     
     public void Update() {
+        if (levelGame.timer > 0) {
+            levelGame.timer -= Time.deltaTime;
+            if (levelGame.timer <= 0) {
+                levelGame.timer = 0;
+                audioFischio.Play();
+            }
+        }
+        timeOut = (int)levelGame.timer;
+        if (flagPrimoTempo && levelGame.timer <= 100) {
+            levelGame.valueTempo = 2;
+            flagPrimoTempo = false;
+            audioFischio.Play();
+        }
     }
     
     public void OnGUI() {
+        GUI.skin = guiSkin;
+        if (levelGame.timer > 197) {
+            GUI.DrawTexture(new Rect(0, 0, 480, 320), inzioTexture);
+        }
+        GUI.Label(new Rect(140, 10, 200, 30), SelectionTeam.nameTeam + " " + goal.Goal + " - " + autogoal.AutoGoal + " " + nomeAvversario);
+        GUI.Label(new Rect(190, 40, 100, 30), levelGame.valueTempo + "° tempo " + timeOut);
     }
     
     public void Main() {
@@ -549,12 +741,15 @@ public class numRandomTexture : UnityEngine.MonoBehaviour {
     }
     
     public void Awake() {
+        numRandomTexture.random = UnityEngine.Random.Range(0, newTextureAI.Length);
     }
     
     public void Start() {
+        changeTextures();
     }
     
     public void changeTextures() {
+        matAI.mainTexture = newTextureAI[numRandomTexture.random];
     }
     
     public void Main() {
@@ -564,9 +759,11 @@ public class numRandomTexture : UnityEngine.MonoBehaviour {
 public class objSelectionTarget : UnityEngine.MonoBehaviour {
     
     public void Start() {
+        renderer.enabled = false;
     }
     
     public void Update() {
+        renderer.enabled = PlayerCar_Script.selected;
     }
     
     public void Main() {
@@ -581,6 +778,11 @@ public class buttonBack : UnityEngine.MonoBehaviour {
     private bool isLoading;
     
     public void OnGUI() {
+        GUI.skin = indietroSkin;
+        if (GUI.Button(new Rect(20, 260, 100, 40), "Indietro") && !isLoading) {
+            isLoading = true;
+            Application.LoadLevel("Menu");
+        }
     }
     
     public void Main() {
@@ -590,6 +792,7 @@ public class buttonBack : UnityEngine.MonoBehaviour {
 public class startPositionBall : UnityEngine.MonoBehaviour {
     
     public void OnDrawGizmos() {
+        Gizmos.DrawWireSphere(transform.position, 0.5F);
     }
     
     public void Main() {
@@ -604,6 +807,11 @@ public class buttonClassifica : UnityEngine.MonoBehaviour {
     private bool isLoading;
     
     public void OnGUI() {
+        GUI.skin = classificaSkin;
+        if (GUI.Button(new Rect(190, 220, 100, 40), "Classifica") && !isLoading) {
+            isLoading = true;
+            Application.LoadLevel("Classifica");
+        }
     }
     
     public void Main() {
@@ -618,6 +826,11 @@ public class buttonGioca : UnityEngine.MonoBehaviour {
     private bool isLoading;
     
     public void OnGUI() {
+        GUI.skin = giocaSkin;
+        if (GUI.Button(new Rect(190, 120, 100, 40), "Gioca") && !isLoading) {
+            isLoading = true;
+            Application.LoadLevel("SelectionTeam");
+        }
     }
     
     public void Main() {
@@ -632,6 +845,11 @@ public class buttonRegole : UnityEngine.MonoBehaviour {
     private bool isLoading;
     
     public void OnGUI() {
+        GUI.skin = regoleSkin;
+        if (GUI.Button(new Rect(190, 170, 100, 40), "Regole") && !isLoading) {
+            isLoading = true;
+            Application.LoadLevel("Regole");
+        }
     }
     
     public void Main() {
@@ -644,7 +862,16 @@ public class traversa : UnityEngine.MonoBehaviour {
     
     public UnityEngine.GUISkin textSkin;
     
+    public void OnCollisionEnter(UnityEngine.Collision collision) {
+        traversaFlag = true;
+    }
+    
     public void OnGUI() {
+        traversaFlag &= !BallControl.oneKickFlag;
+        if (traversaFlag) {
+            GUI.skin = textSkin;
+            GUI.Label(new Rect(200, 180, 80, 30), "Traversa!");
+        }
     }
     
     public void Main() {

@@ -1,0 +1,2 @@
+// Stand-in for the Boo.Lang namespace that the scripts import.
+namespace Boo.Lang { }
